@@ -1,0 +1,1 @@
+<%@ WebService Language="C#" CodeBehind="GuzelSozler.asmx.cs" Class="GuzelSozler.GuzelSozler" %>
