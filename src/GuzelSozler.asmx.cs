@@ -35,24 +35,26 @@ namespace GuzelSozler
             int rastgeleNumara = r.Next(1, 720);
             
             SozInfo cevap = null;
-            SqlConnection cnn = new SqlConnection(
-                "Data Source=.; initial catalog=SozlerDB; User Id=sa;Password=YOUR_PASSWORD;Max Pool Size=1000");
-            cnn.Open();
-            SqlCommand cmd =
-                new SqlCommand("select id,isim,soz from tbl_sozler where id=@id", cnn);
-            cmd.Parameters.AddWithValue("@id", rastgeleNumara);
-            // CloseConnection makes closing the reader also close cnn.
-            SqlDataReader r2 = cmd.ExecuteReader(System.Data.CommandBehavior.CloseConnection);
-
-            if (r2.Read())
+            using (SqlConnection cnn = new SqlConnection(
+                "Data Source=.; initial catalog=SozlerDB; User Id=sa;Password=YOUR_PASSWORD;Max Pool Size=1000"))
             {
-                var s = new SozInfo();
-                s.SozID = r2.GetInt32(0);
-                s.SozMetni = r2.GetString(2);
-                s.SozSahibi = r2.GetString(1);
-                cevap = s;
+                cnn.Open();
+                SqlCommand cmd =
+                    new SqlCommand("select id,isim,soz from tbl_sozler where id=@id", cnn);
+                cmd.Parameters.AddWithValue("@id", rastgeleNumara);
+                // CloseConnection makes closing the reader also close cnn.
+                using (SqlDataReader r2 = cmd.ExecuteReader(System.Data.CommandBehavior.CloseConnection))
+                {
+                    if (r2.Read())
+                    {
+                        var s = new SozInfo();
+                        s.SozID = r2.GetInt32(0);
+                        s.SozMetni = r2.GetString(2);
+                        s.SozSahibi = r2.GetString(1);
+                        cevap = s;
+                    }
+                }
             }
-            r2.Close();
             DateTime bitis = DateTime.Now;
             TimeSpan sure = bitis - baslangic;
             // If no row matches the drawn id, cevap is still null here and this line throws.

@@ -7,7 +7,7 @@ using Mono.Data.Sqlite;
 
 namespace System.Data.SqlClient
 {
-    public class SqlConnection
+    public class SqlConnection : IDisposable
     {
         internal SqliteConnection Sqlite;
 
@@ -21,6 +21,11 @@ namespace System.Data.SqlClient
         public void Open()
         {
             Sqlite.Open();
+        }
+
+        public void Dispose()
+        {
+            Sqlite.Dispose();
         }
     }
 
@@ -44,7 +49,7 @@ namespace System.Data.SqlClient
         }
     }
 
-    public class SqlDataReader
+    public class SqlDataReader : IDisposable
     {
         private SqliteDataReader okuyucu;
 
@@ -56,6 +61,6 @@ namespace System.Data.SqlClient
         public bool Read() { return okuyucu.Read(); }
         public int GetInt32(int i) { return okuyucu.GetInt32(i); }
         public string GetString(int i) { return okuyucu.GetString(i); }
-        public void Close() { okuyucu.Close(); }
+        public void Dispose() { okuyucu.Dispose(); }
     }
 }
