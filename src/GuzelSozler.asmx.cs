@@ -43,14 +43,14 @@ namespace GuzelSozler
                     new SqlCommand("select id,isim,soz from tbl_sozler where id=@id", cnn);
                 cmd.Parameters.AddWithValue("@id", rastgeleNumara);
                 // CloseConnection makes closing the reader also close cnn.
-                using (SqlDataReader r2 = cmd.ExecuteReader(System.Data.CommandBehavior.CloseConnection))
+                using (SqlDataReader dr = cmd.ExecuteReader(System.Data.CommandBehavior.CloseConnection))
                 {
-                    if (r2.Read())
+                    if (dr.Read())
                     {
                         var s = new SozInfo();
-                        s.SozID = r2.GetInt32(0);
-                        s.SozMetni = r2.GetString(2);
-                        s.SozSahibi = r2.GetString(1);
+                        s.SozID = dr.GetInt32(0);
+                        s.SozMetni = dr.GetString(2);
+                        s.SozSahibi = dr.GetString(1);
                         cevap = s;
                     }
                 }
