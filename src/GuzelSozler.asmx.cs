@@ -47,11 +47,10 @@ namespace GuzelSozler
                 {
                     if (dr.Read())
                     {
-                        var s = new SozInfo();
-                        s.SozID = dr.GetInt32(0);
-                        s.SozMetni = dr.GetString(2);
-                        s.SozSahibi = dr.GetString(1);
-                        cevap = s;
+                        cevap = new SozInfo();
+                        cevap.SozID = dr.GetInt32(0);
+                        cevap.SozMetni = dr.GetString(2);
+                        cevap.SozSahibi = dr.GetString(1);
                     }
                 }
             }
